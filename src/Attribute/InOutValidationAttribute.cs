@@ -21,24 +21,24 @@ namespace Core.Attribute
         {
             // Properties are found by name on the validated object's type, so In and Out must name
             // public properties there.
-            var _inValue = validationContext.ObjectType.GetProperty(In);
-            var _outValue = validationContext.ObjectType.GetProperty(Out);
-            if (_inValue == null || _outValue == null)
+            var inProperty = validationContext.ObjectType.GetProperty(In);
+            var outProperty = validationContext.ObjectType.GetProperty(Out);
+            if (inProperty == null || outProperty == null)
             {
                 return new ValidationResult($"Properties {In} and {Out} not found.");
             }
 
             // This unboxing cast needs the properties to be float or float?.
-            var _inValueValue = (float?)_inValue.GetValue(validationContext.ObjectInstance);
-            var _outValueValue = (float?)_outValue.GetValue(validationContext.ObjectInstance);
+            var inValue = (float?)inProperty.GetValue(validationContext.ObjectInstance);
+            var outValue = (float?)outProperty.GetValue(validationContext.ObjectInstance);
 
             // A null amount compares false against 0, so it trips neither check.
-            if (_inValueValue <= 0 && _outValueValue <= 0)
+            if (inValue <= 0 && outValue <= 0)
             {
                 return new ValidationResult($"One property must be larger than 0.");
             }
 
-            if (_inValueValue > 0 && _outValueValue > 0)
+            if (inValue > 0 && outValue > 0)
             {
                 return new ValidationResult($"One property must be 0.");
             }
