@@ -35,12 +35,12 @@ namespace Core.Attribute
             // A null amount compares false against 0, so it trips neither check.
             if (inValue <= 0 && outValue <= 0)
             {
-                return new ValidationResult($"One property must be larger than 0.");
+                return new ValidationResult("One property must be larger than 0.");
             }
 
             if (inValue > 0 && outValue > 0)
             {
-                return new ValidationResult($"One property must be 0.");
+                return new ValidationResult("One property must be 0.");
             }
 
             return ValidationResult.Success;
